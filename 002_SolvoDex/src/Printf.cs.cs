@@ -23,14 +23,14 @@ namespace SolvoDex
         public static string f(String sf, double val)
         {
             // Output is limited to 256 characters, the builder's maximum capacity.
-            StringBuilder so = new StringBuilder(20, 256);
+            StringBuilder so = new StringBuilder(256, 256);
             sprintf(so, sf, val);
             return so.ToString();
         }
 
         public static string i(String sf, int val)
         {
-            StringBuilder so = new StringBuilder(20, 256);
+            StringBuilder so = new StringBuilder(256, 256);
             sprintf(so, sf, val);
             return so.ToString();
         }
