@@ -12,10 +12,10 @@ namespace SolvoDex
         /// The native sprintf is variadic; separate overloads pin the marshalled argument to a
         /// double or an int to match the pattern.
         /// </summary>
-        [DllImport("msvcr70.dll", CharSet = CharSet.Ansi)]
+        [DllImport("msvcr70.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int sprintf(StringBuilder so, String sf, double val);
 
-        [DllImport("msvcr70.dll", CharSet = CharSet.Ansi)]
+        [DllImport("msvcr70.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int sprintf(StringBuilder so, String sf, int val);
         #endregion
 

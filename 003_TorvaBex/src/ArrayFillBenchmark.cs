@@ -33,7 +33,7 @@ namespace TorvaBex
 			for (i=0; i<=100; i+=10)
 			{
 				s=0.1*i;
-				Console.WriteLine(Printf.i("",i)+Printf.f(" x=%5.1f",s)+Printf.f(" Exp(x)=%12.6f",System.Math.Exp(s)));
+				Console.WriteLine(Printf.i("%3d",i)+Printf.f(" x=%5.1f",s)+Printf.f(" Exp(x)=%12.6f",System.Math.Exp(s)));
 			}
 		}
 	}
