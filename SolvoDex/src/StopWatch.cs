@@ -13,7 +13,7 @@ namespace SolvoDex
         {
             // Ticks are 100-nanosecond units, so dividing by 10,000,000 gives seconds; 25,000,000
             // ticks is 2.5 seconds.
-            return (DateTime.Now.Ticks - Ti) * 1.0 / 10000000.0;
+            return (DateTime.Now.Ticks - Ti) * 1.0 / TimeSpan.TicksPerSecond;
         }
         
 
